@@ -1,4 +1,4 @@
-using Harmony;
+using HarmonyLib;
 using System.Reflection;
 using Verse;
 
@@ -11,7 +11,7 @@ namespace Skeleton
         {
             // PatchAll applies every HarmonyPatch class in this assembly, including the corpse
             // explosion prefix.
-            var harmony = HarmonyInstance.Create("com.rimworld.Evtevel.Skeleton");
+            var harmony = new Harmony("com.rimworld.Evtevel.Skeleton");
             harmony.PatchAll(Assembly.GetExecutingAssembly());
         }
 
