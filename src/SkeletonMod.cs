@@ -33,21 +33,21 @@ namespace Skeleton
                 GenExplosion.DoExplosion(corpse.Position, corpse.Map, 0.9f, RimWorld.DamageDefOf.Flame, corpse.InnerPawn, 100, 1f, null, null, null, null);
                 // The shared flag holds the last outcome: false after a fire explosion, true
                 // otherwise.
-                ExplosionState.SkeletonEXPLOSION = false;
+                ExplosionState.UsualExplosion = false;
             }
             else {
-                ExplosionState.SkeletonEXPLOSION = true;
+                ExplosionState.UsualExplosion = true;
             }
             // Harmony skips the original PawnDied when a prefix returns false, so the race's
             // corpse gets only the fire explosion; every other corpse returns true and runs the
             // usual death explosion.
-            return ExplosionState.SkeletonEXPLOSION;
+            return ExplosionState.UsualExplosion;
         }
     }   
     
     public static class ExplosionState
     {
-        public static bool SkeletonEXPLOSION;
+        public static bool UsualExplosion;
     }
        
 }
